@@ -20,10 +20,6 @@ namespace Taltelor.Application.Shared
         public const string ROLES_CONTENT_MANAGER = "Content_manager";
 
 
-        /// <summary>
-        /// The value ends with a trailing space, so a lookup against a role named without it will
-        /// not match.
-        /// </summary>
-        public const string ROLES_CUSTOMER_USER = "Customer_user ";
+        public const string ROLES_CUSTOMER_USER = "Customer_user";
     }
 }

@@ -35,5 +35,15 @@ namespace Taltelor.Application.Shared.Reports
         public int Count { get; set; }
     }
 
-   
+    /// <summary>
+    /// One company row of the company details table, ordered by SerialNumber like Stats.
+    /// </summary>
+    public class CompanyDetails
+    {
+        public int SerialNumber { get; set; }
+
+        public string CompanyName { get; set; }
+
+        public string Status { get; set; }
+    }
 }
