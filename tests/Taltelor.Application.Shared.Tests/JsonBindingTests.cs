@@ -29,9 +29,9 @@ using Xunit;
 namespace Taltelor.Application.Shared.Tests
 {
     /// <summary>
-    /// One test a job, each going through JsonConvert as the web application does.
+    /// One test for each part of the library, through JsonConvert as the web application does.
     /// </summary>
-    public class JobTests
+    public class JsonBindingTests
     {
         private static T RoundTrip<T>(T value) => JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(value));
 
